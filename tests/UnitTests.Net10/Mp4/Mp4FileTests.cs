@@ -28,7 +28,7 @@ public class Mp4FileTests
     [Fact]
     public void DumpsExportFileAndMarksFailingBox()
     {
-        using (var stream = File.OpenRead("Mp4/Data/export.mp4"))
+        using (var stream = File.OpenRead(Path.Combine(AppContext.BaseDirectory, "Mp4/Data/export.mp4")))
         {
             var file = new Mp4File(stream);
             Assert.Null(file.Error);
@@ -63,7 +63,7 @@ public class Mp4FileTests
             var startTime = ((CorrectStartTimeBoxAtom)file.Browser["meta"]["cstb"].Single()).TrackStartTimes.Single().StartTime;
             Assert.Equal(new DateTime(2022, 6, 18, 4, 26, 40), startTime);
         }
-        using (var stream = File.OpenRead("Mp4/Data/overrun.mp4"))
+        using (var stream = File.OpenRead(Path.Combine(AppContext.BaseDirectory, "Mp4/Data/overrun.mp4")))
         {
             Assert.Equal(["[ftyp, 0, 24]", "[moov, 24, 116]", "_[mvhd, 32, 100]  <= Causes the parsing error"], Lines(new Mp4File(stream).Dump()));
         }

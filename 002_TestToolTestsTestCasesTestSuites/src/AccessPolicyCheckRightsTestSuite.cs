@@ -146,6 +146,7 @@ namespace TestTool.Tests.TestCases.TestSuites.AccessPolicyCheck
 
         PredefinedWsaBehaviour _wsaBehaviour = new PredefinedWsaBehaviour();
 
+        [Test(Id = "ACCESS-POLICY-1", Category = "ACCESS_POLICY", Order = 1, Name = "Access not allowed to a lower user level", Path = PATH_ACCESS_POLICY)]
         public void AccessPolicyAccessNotAllowedTest()
         {
             var instances = default(ServiceInstances);

@@ -4,6 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 
+make -C stubs/zorba_api
 dotnet build TestTool.slnx
 
 dotnet test tests/UnitTests.Net10/UnitTests.Net10.csproj --no-build

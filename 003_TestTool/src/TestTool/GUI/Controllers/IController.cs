@@ -1,0 +1,9 @@
+namespace TestTool.GUI.Controllers
+{
+    /// <summary>
+    /// The controller behind a page.
+    /// </summary>
+    public interface IController
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TestTool.GUI.Data
+{
+    public class DeviceInfo
+    {
+        public string Model { get; set; }
+    }
+}

@@ -101,6 +101,7 @@ namespace Stubs.Device
                         foreach (var command in service.Elements("Command"))
                             _policy[((string)service.Attribute("SpecificationName"), (string)command.Attribute("Name"))] = (string)group.Attribute("UserLevel");
             AddService("Device", DeviceService);
+            AddService("Events", new EventService(ServiceAddress("Events")).Handle);
             _listener.Prefixes.Add($"http://127.0.0.1:{Port}/");
         }
 
@@ -276,7 +277,8 @@ namespace Stubs.Device
                 new XAttribute(XNamespace.Xmlns + "env", Soap.NamespaceName),
                 new XAttribute(XNamespace.Xmlns + "ter", Ter.NamespaceName),
                 new XElement(Soap + "Body",
-                    new XElement(Soap + "Fault", codeElement,
+                    // ter is declared again on the fault: mono's WCF client reads the fault from a copy of the body alone.
+                    new XElement(Soap + "Fault", new XAttribute(XNamespace.Xmlns + "ter", Ter.NamespaceName), codeElement,
                         new XElement(Soap + "Reason", new XElement(Soap + "Text", new XAttribute(XNamespace.Xml + "lang", "en"), reason)))));
         }
 

@@ -6,9 +6,9 @@ namespace TestTool.Tests.Engine
         All,
         /// <summary>The tests of TestSuiteParameters.TestCases, in their order.</summary>
         Selection,
-        /// <summary>The tests the device's features call for; as features are not defined yet, every loaded test.</summary>
+        /// <summary>The tests the device's features call for; as no test depends on a feature yet, every loaded test.</summary>
         Conformance,
-        /// <summary>Defines the device's features only; as that is not done yet, runs no test.</summary>
+        /// <summary>Defines the device's features only: runs no test.</summary>
         FeatureDefinition
     }
 }

@@ -30,6 +30,10 @@ namespace TestTool.Tests.Engine
         /// Raised first in every run, with the tests it will execute.
         /// </summary>
         public event Action<ConformanceInitializationData> ConformanceInitializationCompleted;
+        /// <summary>
+        /// Raised before ConformanceInitializationCompleted in every run but one of all tests.
+        /// </summary>
+        public event Action<FeatureDefinitionLog> FeatureDefinitionCompleted;
         public event Action<TestInfo> TestStarted;
         public event Action<TestInfo, TestLog> TestCompleted;
         /// <summary>
@@ -80,7 +84,7 @@ namespace TestTool.Tests.Engine
                 ? parameters.TestCases
                 : new ExecutableTestList(mode == RunMode.FeatureDefinition ? Enumerable.Empty<TestInfo>() : TestInfos);
 
-            new Thread(() => RunTests(parameters, tests)) { IsBackground = true, Name = "Test dispatcher" }.Start();
+            new Thread(() => RunTests(parameters, mode, tests)) { IsBackground = true, Name = "Test dispatcher" }.Start();
         }
 
         /// <summary>
@@ -93,11 +97,13 @@ namespace TestTool.Tests.Engine
                 _currentTest?.RequestHalt();
         }
 
-        private void RunTests(TestSuiteParameters parameters, ExecutableTestList tests)
+        private void RunTests(TestSuiteParameters parameters, RunMode mode, ExecutableTestList tests)
         {
             var normally = false;
             try
             {
+                if (mode != RunMode.All)
+                    FeatureDefinitionCompleted?.Invoke(FeatureDefinition.Define(parameters));
                 ConformanceInitializationCompleted?.Invoke(new ConformanceInitializationData { TestsSelected = tests.Tests.ToList() });
 
                 for (var node = tests.GetNextNode(); node != null && !_stopRequested; node = tests.GetNextNode())

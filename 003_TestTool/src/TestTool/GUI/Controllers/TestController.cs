@@ -23,12 +23,14 @@ namespace TestTool.GUI.Controllers
         public TestController(SilentTestView view)
         {
             _view = view;
+            _dispatcher.FeatureDefinitionCompleted += OnFeatureDefinitionCompleted;
             _dispatcher.ConformanceInitializationCompleted += data => ConformanceInitializationCompleted?.Invoke(data);
             _dispatcher.TestStarted += test => _view.TestStarted(test);
             _dispatcher.TestCompleted += OnTestCompleted;
             _dispatcher.TestSuiteCompleted += OnTestSuiteCompleted;
         }
 
+        public event Action<FeatureDefinitionLog> FeatureDefinitionCompleted;
         public event Action<ConformanceInitializationData> ConformanceInitializationCompleted;
         public event Action<TestInfo, TestLog> TestCompleted;
         public event Action<bool> TestSuiteCompleted;
@@ -57,6 +59,11 @@ namespace TestTool.GUI.Controllers
         /// The log of each test of the last run that has completed.
         /// </summary>
         public Dictionary<TestInfo, TestLog> TestResults { get; } = new Dictionary<TestInfo, TestLog>();
+
+        /// <summary>
+        /// What the last feature definition learnt of the device; null until one has asked it.
+        /// </summary>
+        public DeviceInformation DeviceInformation { get; private set; }
 
         public void LoadTests()
         {
@@ -100,6 +107,12 @@ namespace TestTool.GUI.Controllers
         {
             TestResults.Clear();
             _dispatcher.Run(parameters, mode);
+        }
+
+        private void OnFeatureDefinitionCompleted(FeatureDefinitionLog log)
+        {
+            DeviceInformation = log.DeviceInformation ?? DeviceInformation;
+            FeatureDefinitionCompleted?.Invoke(log);
         }
 
         private void OnTestCompleted(TestInfo test, TestLog log)

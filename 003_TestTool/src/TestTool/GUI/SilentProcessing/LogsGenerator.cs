@@ -26,11 +26,14 @@ namespace TestTool.GUI.SilentProcessing
         {
             if (testLog)
                 _controller.TestCompleted += SaveTestLog;
+            if (featureDefinitionLog)
+                _controller.FeatureDefinitionCompleted += SaveFeatureDefinitionLog;
         }
 
         public void StopLogsSaving()
         {
             _controller.TestCompleted -= SaveTestLog;
+            _controller.FeatureDefinitionCompleted -= SaveFeatureDefinitionLog;
         }
 
         /// <summary>
@@ -51,6 +54,20 @@ namespace TestTool.GUI.SilentProcessing
             text.AppendLine($"Verdict: {log.Status}" + (log.ErrorMessage == null ? string.Empty : ": " + log.ErrorMessage));
 
             File.WriteAllText(Path.Combine(_outputDirectoryPath, FileNaming.ComposeReportFileName(test.Id, null, null, "log")), text.ToString());
+        }
+
+        private void SaveFeatureDefinitionLog(FeatureDefinitionLog log)
+        {
+            var text = new StringBuilder();
+            text.AppendLine($"Feature definition: {log.Mode}");
+            foreach (var service in log.Services)
+                text.AppendLine($"Service: {service.Key} at {service.Value}");
+            var device = log.DeviceInformation;
+            if (device != null)
+                text.AppendLine($"Device: {device.Manufacturer} {device.Model}, firmware {device.FirmwareVersion}, serial number {device.SerialNumber}, hardware {device.HardwareId}");
+            text.AppendLine($"Verdict: {log.Status}" + (log.ErrorMessage == null ? string.Empty : ": " + log.ErrorMessage));
+
+            File.WriteAllText(Path.Combine(_outputDirectoryPath, FileNaming.ComposeReportFileName("FeatureDefinition", null, null, "log")), text.ToString());
         }
     }
 }

@@ -180,7 +180,7 @@ namespace TestTool.GUI.Controllers.Debug
                 var element = document.CreateElement("wsnt", name, NotificationNamespace);
                 element.SetAttribute("Dialect", dialect);
                 foreach (var ns in namespaces)
-                    element.SetAttribute("xmlns:" + ns.Item1, "http://www.w3.org/2000/xmlns/", ns.Item2);
+                    element.SetAttribute("xmlns:" + ns.Item1, ns.Item2);
                 element.InnerText = text.Trim();
                 return element;
             }

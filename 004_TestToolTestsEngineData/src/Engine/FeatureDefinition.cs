@@ -1,0 +1,60 @@
+using System;
+using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.Text;
+using TestTool.Proxies.Onvif;
+using TestTool.Tests.Definitions;
+using TestTool.Tests.Engine.Data;
+
+namespace TestTool.Tests.Engine
+{
+    /// <summary>
+    /// Defines the device's features: in Define mode it asks the device service which services the
+    /// device has and what the device is.
+    /// </summary>
+    internal static class FeatureDefinition
+    {
+        public static FeatureDefinitionLog Define(TestSuiteParameters parameters)
+        {
+            var log = new FeatureDefinitionLog(parameters.FeatureDefinition);
+            if (parameters.FeatureDefinition != FeatureDefinitionMode.Define)
+                return log;
+
+            ChannelFactory<Device> factory = null;
+            try
+            {
+                var binding = new CustomBinding(
+                    new TextMessageEncodingBindingElement(MessageVersion.Soap12WSAddressing10, Encoding.UTF8),
+                    new HttpTransportBindingElement());
+                if (parameters.MessageTimeout > 0)
+                    binding.SendTimeout = TimeSpan.FromMilliseconds(parameters.MessageTimeout);
+                factory = new ChannelFactory<Device>(binding, new EndpointAddress(parameters.Address));
+                var device = factory.CreateChannel();
+
+                foreach (var service in device.GetServices(new GetServicesRequest(false)).Service ?? new Service[0])
+                    log.Services[service.Namespace] = service.XAddr;
+
+                var manufacturer = device.GetDeviceInformation(out var model, out var firmwareVersion, out var serialNumber, out var hardwareId);
+                log.DeviceInformation = new DeviceInformation
+                {
+                    Manufacturer = manufacturer,
+                    Model = model,
+                    FirmwareVersion = firmwareVersion,
+                    SerialNumber = serialNumber,
+                    HardwareId = hardwareId
+                };
+            }
+            catch (Exception ex)
+            {
+                log.Status = TestStatus.Failed;
+                log.ErrorMessage = ex.Message;
+            }
+            finally
+            {
+                factory?.Abort();
+            }
+
+            return log;
+        }
+    }
+}

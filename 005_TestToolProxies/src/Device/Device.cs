@@ -2,6 +2,7 @@ namespace TestTool.Proxies.Device
 {
     using System.Xml.Serialization;
     using System.ServiceModel;
+    using TestTool.Proxies.Onvif;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]

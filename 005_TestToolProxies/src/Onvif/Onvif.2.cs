@@ -1,6 +1,7 @@
 namespace TestTool.Proxies.Onvif
 {
     using System.ServiceModel;
+    using TestTool.Proxies.Onvif1;
 
     /// <summary>
     /// Operations of the receiver service.

@@ -1,5 +1,9 @@
 namespace TestTool.Proxies.Onvif
 {
+    using TestTool.Proxies.Onvif2;
+    using GetPresetsRequest = TestTool.Proxies.Onvif2.GetPresetsRequest1;
+    using GetPresetsResponse = TestTool.Proxies.Onvif2.GetPresetsResponse1;
+    
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.onvif.org/ver20/ptz/wsdl", ConfigurationName="PTZ")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface PTZ

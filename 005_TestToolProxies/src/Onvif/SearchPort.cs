@@ -1,4 +1,14 @@
 namespace TestTool.Proxies.Onvif {
+    using TestTool.Proxies.Onvif1;
+    using FindRecordingsResponse1 = TestTool.Proxies.Onvif1.FindRecordingsResponse;
+    using GetRecordingSearchResultsResponse1 = TestTool.Proxies.Onvif1.GetRecordingSearchResultsResponse;
+    using FindEventsResponse1 = TestTool.Proxies.Onvif1.FindEventsResponse;
+    using GetEventSearchResultsResponse1 = TestTool.Proxies.Onvif1.GetEventSearchResultsResponse;
+    using FindPTZPositionResponse1 = TestTool.Proxies.Onvif1.FindPTZPositionResponse;
+    using GetPTZPositionSearchResultsResponse1 = TestTool.Proxies.Onvif1.GetPTZPositionSearchResultsResponse;
+    using FindMetadataResponse1 = TestTool.Proxies.Onvif1.FindMetadataResponse;
+    using GetMetadataSearchResultsResponse1 = TestTool.Proxies.Onvif1.GetMetadataSearchResultsResponse;
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.onvif.org/ver10/search/wsdl", ConfigurationName="SearchPort")]
     public interface SearchPort {

@@ -5,6 +5,7 @@ namespace TestTool.Proxies.Onvif1 {
     using System.Xml.Schema;
     using System.ComponentModel;
     using System.ServiceModel;
+    using TestTool.Proxies.Onvif;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -5,6 +5,7 @@ namespace TestTool.Proxies.Onvif1
     using System.ComponentModel;
     using System.ServiceModel;
     using System.CodeDom.Compiler;
+    using TestTool.Proxies.Onvif;
 
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -4,7 +4,7 @@ namespace TestTool.Proxies.Onvif1 {
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class ReplayPortClient : System.ServiceModel.ClientBase<TestTool.Proxies.Onvif1.ReplayPort>, TestTool.Proxies.Onvif1.ReplayPort {
+    public class ReplayPortClient : System.ServiceModel.ClientBase<TestTool.Proxies.Onvif.ReplayPort>, TestTool.Proxies.Onvif.ReplayPort {
         public ReplayPortClient() {
         }
         
@@ -25,7 +25,7 @@ namespace TestTool.Proxies.Onvif1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        TestTool.Proxies.Onvif1.GetReplayUriResponse TestTool.Proxies.Onvif1.ReplayPort.GetReplayUri(TestTool.Proxies.Onvif1.GetReplayUriRequest request) {
+        TestTool.Proxies.Onvif1.GetReplayUriResponse TestTool.Proxies.Onvif.ReplayPort.GetReplayUri(TestTool.Proxies.Onvif1.GetReplayUriRequest request) {
             return base.Channel.GetReplayUri(request);
         }
         
@@ -33,12 +33,12 @@ namespace TestTool.Proxies.Onvif1 {
             TestTool.Proxies.Onvif1.GetReplayUriRequest inValue = new TestTool.Proxies.Onvif1.GetReplayUriRequest();
             inValue.StreamSetup = StreamSetup;
             inValue.RecordingToken = RecordingToken;
-            TestTool.Proxies.Onvif1.GetReplayUriResponse retVal = ((TestTool.Proxies.Onvif1.ReplayPort)(this)).GetReplayUri(inValue);
+            TestTool.Proxies.Onvif1.GetReplayUriResponse retVal = ((TestTool.Proxies.Onvif.ReplayPort)(this)).GetReplayUri(inValue);
             return retVal.Uri;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult TestTool.Proxies.Onvif1.ReplayPort.BeginGetReplayUri(TestTool.Proxies.Onvif1.GetReplayUriRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult TestTool.Proxies.Onvif.ReplayPort.BeginGetReplayUri(TestTool.Proxies.Onvif1.GetReplayUriRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetReplayUri(request, callback, asyncState);
         }
         
@@ -46,16 +46,16 @@ namespace TestTool.Proxies.Onvif1 {
             TestTool.Proxies.Onvif1.GetReplayUriRequest inValue = new TestTool.Proxies.Onvif1.GetReplayUriRequest();
             inValue.StreamSetup = StreamSetup;
             inValue.RecordingToken = RecordingToken;
-            return ((TestTool.Proxies.Onvif1.ReplayPort)(this)).BeginGetReplayUri(inValue, callback, asyncState);
+            return ((TestTool.Proxies.Onvif.ReplayPort)(this)).BeginGetReplayUri(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        TestTool.Proxies.Onvif1.GetReplayUriResponse TestTool.Proxies.Onvif1.ReplayPort.EndGetReplayUri(System.IAsyncResult result) {
+        TestTool.Proxies.Onvif1.GetReplayUriResponse TestTool.Proxies.Onvif.ReplayPort.EndGetReplayUri(System.IAsyncResult result) {
             return base.Channel.EndGetReplayUri(result);
         }
         
         public string EndGetReplayUri(System.IAsyncResult result) {
-            TestTool.Proxies.Onvif1.GetReplayUriResponse retVal = ((TestTool.Proxies.Onvif1.ReplayPort)(this)).EndGetReplayUri(result);
+            TestTool.Proxies.Onvif1.GetReplayUriResponse retVal = ((TestTool.Proxies.Onvif.ReplayPort)(this)).EndGetReplayUri(result);
             return retVal.Uri;
         }
         
@@ -86,7 +86,7 @@ namespace TestTool.Proxies.Onvif1 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class ReceiverPortClient : System.ServiceModel.ClientBase<TestTool.Proxies.Onvif1.ReceiverPort>, TestTool.Proxies.Onvif1.ReceiverPort {
+    public class ReceiverPortClient : System.ServiceModel.ClientBase<TestTool.Proxies.Onvif.ReceiverPort>, TestTool.Proxies.Onvif.ReceiverPort {
         public ReceiverPortClient() {
         }
         
@@ -107,33 +107,33 @@ namespace TestTool.Proxies.Onvif1 {
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        TestTool.Proxies.Onvif1.GetReceiversResponse TestTool.Proxies.Onvif1.ReceiverPort.GetReceivers(TestTool.Proxies.Onvif1.GetReceiversRequest request) {
+        TestTool.Proxies.Onvif1.GetReceiversResponse TestTool.Proxies.Onvif.ReceiverPort.GetReceivers(TestTool.Proxies.Onvif1.GetReceiversRequest request) {
             return base.Channel.GetReceivers(request);
         }
         
         public TestTool.Proxies.Onvif.Receiver[] GetReceivers() {
             TestTool.Proxies.Onvif1.GetReceiversRequest inValue = new TestTool.Proxies.Onvif1.GetReceiversRequest();
-            TestTool.Proxies.Onvif1.GetReceiversResponse retVal = ((TestTool.Proxies.Onvif1.ReceiverPort)(this)).GetReceivers(inValue);
+            TestTool.Proxies.Onvif1.GetReceiversResponse retVal = ((TestTool.Proxies.Onvif.ReceiverPort)(this)).GetReceivers(inValue);
             return retVal.Receivers;
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        System.IAsyncResult TestTool.Proxies.Onvif1.ReceiverPort.BeginGetReceivers(TestTool.Proxies.Onvif1.GetReceiversRequest request, System.AsyncCallback callback, object asyncState) {
+        System.IAsyncResult TestTool.Proxies.Onvif.ReceiverPort.BeginGetReceivers(TestTool.Proxies.Onvif1.GetReceiversRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginGetReceivers(request, callback, asyncState);
         }
         
         public System.IAsyncResult BeginGetReceivers(System.AsyncCallback callback, object asyncState) {
             TestTool.Proxies.Onvif1.GetReceiversRequest inValue = new TestTool.Proxies.Onvif1.GetReceiversRequest();
-            return ((TestTool.Proxies.Onvif1.ReceiverPort)(this)).BeginGetReceivers(inValue, callback, asyncState);
+            return ((TestTool.Proxies.Onvif.ReceiverPort)(this)).BeginGetReceivers(inValue, callback, asyncState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        TestTool.Proxies.Onvif1.GetReceiversResponse TestTool.Proxies.Onvif1.ReceiverPort.EndGetReceivers(System.IAsyncResult result) {
+        TestTool.Proxies.Onvif1.GetReceiversResponse TestTool.Proxies.Onvif.ReceiverPort.EndGetReceivers(System.IAsyncResult result) {
             return base.Channel.EndGetReceivers(result);
         }
         
         public TestTool.Proxies.Onvif.Receiver[] EndGetReceivers(System.IAsyncResult result) {
-            TestTool.Proxies.Onvif1.GetReceiversResponse retVal = ((TestTool.Proxies.Onvif1.ReceiverPort)(this)).EndGetReceivers(result);
+            TestTool.Proxies.Onvif1.GetReceiversResponse retVal = ((TestTool.Proxies.Onvif.ReceiverPort)(this)).EndGetReceivers(result);
             return retVal.Receivers;
         }
         

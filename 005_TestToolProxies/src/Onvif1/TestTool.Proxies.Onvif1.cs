@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.ServiceModel;
+using TestTool.Proxies.Onvif;
 
 namespace TestTool.Proxies.Onvif1 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -4,41 +4,6 @@ namespace TestTool.Proxies.Onvif {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [MessageContractAttribute(WrapperName="GetServices", WrapperNamespace="http://www.onvif.org/ver10/device/wsdl", IsWrapped=true)]
-    public class GetServicesRequest {
-        
-        [MessageBodyMemberAttribute(Namespace="http://www.onvif.org/ver10/device/wsdl", Order=0)]
-        public bool IncludeCapability;
-        
-        public GetServicesRequest() {
-        }
-        
-        public GetServicesRequest(bool IncludeCapability) {
-            this.IncludeCapability = IncludeCapability;
-        }
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [MessageContractAttribute(WrapperName="GetServicesResponse", WrapperNamespace="http://www.onvif.org/ver10/device/wsdl", IsWrapped=true)]
-    public class GetServicesResponse {
-        
-        [MessageBodyMemberAttribute(Namespace="http://www.onvif.org/ver10/device/wsdl", Order=0)]
-        [XmlElementAttribute("Service")]
-        public Service[] Service;
-    }
-    
-    [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/device/wsdl")]
-    public class Service {
-        
-        [XmlElementAttribute(DataType="anyURI", Order=0)]
-        public string Namespace;
-        
-        [XmlElementAttribute(DataType="anyURI", Order=1)]
-        public string XAddr;
-    }
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [MessageContractAttribute(WrapperName="AddScopes", WrapperNamespace="http://www.onvif.org/ver10/device/wsdl", IsWrapped=true)]
     public class AddScopesRequest {
     }
@@ -244,6 +209,30 @@ namespace TestTool.Proxies.Onvif {
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(WrapperName="GetServices", WrapperNamespace="http://www.onvif.org/ver10/device/wsdl", IsWrapped=true)]
+    public class GetServicesRequest {
+        
+        [MessageBodyMemberAttribute(Namespace="http://www.onvif.org/ver10/device/wsdl", Order=0)]
+        public bool IncludeCapability;
+        
+        public GetServicesRequest() {
+        }
+        
+        public GetServicesRequest(bool IncludeCapability) {
+            this.IncludeCapability = IncludeCapability;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [MessageContractAttribute(WrapperName="GetServicesResponse", WrapperNamespace="http://www.onvif.org/ver10/device/wsdl", IsWrapped=true)]
+    public class GetServicesResponse {
+        
+        [MessageBodyMemberAttribute(Namespace="http://www.onvif.org/ver10/device/wsdl", Order=0)]
+        [XmlElementAttribute("Service")]
+        public Service[] Service;
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [MessageContractAttribute(WrapperName="GetSystemBackup", WrapperNamespace="http://www.onvif.org/ver10/device/wsdl", IsWrapped=true)]
     public class GetSystemBackupRequest {
     }
@@ -341,6 +330,17 @@ namespace TestTool.Proxies.Onvif {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [MessageContractAttribute(WrapperName="ScanAvailableDot11NetworksResponse", WrapperNamespace="http://www.onvif.org/ver10/device/wsdl", IsWrapped=true)]
     public class ScanAvailableDot11NetworksResponse {
+    }
+    
+    [System.SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/device/wsdl")]
+    public class Service {
+        
+        [XmlElementAttribute(DataType="anyURI", Order=0)]
+        public string Namespace;
+        
+        [XmlElementAttribute(DataType="anyURI", Order=1)]
+        public string XAddr;
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -105,9 +105,11 @@ namespace TestTool.Proxies.Onvif {
         public EndpointReferenceType SubscriptionReference;
         
         [MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2", Order=1)]
+        [XmlElementAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2")]
         public System.DateTime CurrentTime;
         
         [MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2", Order=2)]
+        [XmlElementAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2")]
         public System.DateTime TerminationTime;
     }
     
@@ -125,13 +127,15 @@ namespace TestTool.Proxies.Onvif {
         public string[] TopicNamespaceLocation;
         
         [MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2", Order=1)]
+        [XmlElementAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2")]
         public bool FixedTopicSet;
         
         [MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/wsn/t-1", Order=2)]
+        [XmlElementAttribute(Namespace="http://docs.oasis-open.org/wsn/t-1")]
         public TopicSetType TopicSet;
         
         [MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2", Order=3)]
-        [XmlElementAttribute("TopicExpressionDialect", DataType="anyURI")]
+        [XmlElementAttribute("TopicExpressionDialect", Namespace="http://docs.oasis-open.org/wsn/b-2", DataType="anyURI")]
         public string[] TopicExpressionDialect;
         
         [MessageBodyMemberAttribute(Namespace="http://www.onvif.org/ver10/events/wsdl", Order=4)]
@@ -166,7 +170,7 @@ namespace TestTool.Proxies.Onvif {
         public System.DateTime TerminationTime;
         
         [MessageBodyMemberAttribute(Namespace="http://docs.oasis-open.org/wsn/b-2", Order=2)]
-        [XmlElementAttribute("NotificationMessage")]
+        [XmlElementAttribute("NotificationMessage", Namespace="http://docs.oasis-open.org/wsn/b-2")]
         public NotificationMessageHolderType[] NotificationMessage;
     }
     

@@ -1,36 +1,6 @@
 namespace TestTool.Proxies.Onvif {
-    using System.ServiceModel;
     using System.Xml.Serialization;
     
-    
-    [System.SerializableAttribute()]
-    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.onvif.org/ver10/schema")]
-    public class ItemListElementItem {
-    }
-    
-    [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
-    public class SearchScope {
-        
-        public string RecordingInformationFilter;
-    }
-    
-    [System.SerializableAttribute()]
-    [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
-    public class Vector {
-        
-        [XmlAttributeAttribute()]
-        public float x;
-        
-        [XmlIgnoreAttribute()]
-        public bool xSpecified;
-        
-        [XmlAttributeAttribute()]
-        public float y;
-        
-        [XmlIgnoreAttribute()]
-        public bool ySpecified;
-    }
     
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
@@ -228,6 +198,11 @@ namespace TestTool.Proxies.Onvif {
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
     public class ImagingStatus20 {
+    }
+    
+    [System.SerializableAttribute()]
+    [XmlTypeAttribute(AnonymousType=true, Namespace="http://www.onvif.org/ver10/schema")]
+    public class ItemListElementItem {
     }
     
     [System.SerializableAttribute()]
@@ -449,6 +424,13 @@ namespace TestTool.Proxies.Onvif {
     
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
+    public class SearchScope {
+        
+        public string RecordingInformationFilter;
+    }
+    
+    [System.SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
     public class SearchState {
     }
     
@@ -523,6 +505,23 @@ namespace TestTool.Proxies.Onvif {
     [System.SerializableAttribute()]
     [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
     public class TrackConfiguration {
+    }
+    
+    [System.SerializableAttribute()]
+    [XmlTypeAttribute(Namespace="http://www.onvif.org/ver10/schema")]
+    public class Vector {
+        
+        [XmlAttributeAttribute()]
+        public float x;
+        
+        [XmlIgnoreAttribute()]
+        public bool xSpecified;
+        
+        [XmlAttributeAttribute()]
+        public float y;
+        
+        [XmlIgnoreAttribute()]
+        public bool ySpecified;
     }
     
     [System.SerializableAttribute()]

@@ -1,7 +1,6 @@
 namespace TestTool.Proxies.Onvif1 {
     using System.ServiceModel;
     using System.Xml.Serialization;
-    using TestTool.Proxies.Onvif;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

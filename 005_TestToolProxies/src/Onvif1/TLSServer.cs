@@ -1,7 +1,5 @@
 namespace TestTool.Proxies.Onvif1
 {
-    using TestTool.Proxies.Onvif;
-    
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.onvif.org/ver10/advancedsecurity/wsdl", ConfigurationName="TLSServer")]

@@ -95,8 +95,7 @@ namespace TestTool.GUI.Controls.Device
 		private void UpdateMiscControls()
 		{
 			// Send stays disabled until a request is picked, since neither radio button starts
-			// checked. Only the capabilities button is wired to CheckedChanged, which still covers
-			// both because selecting either one toggles that button.
+			// checked.
 			sendMiscCommand.Enabled = rbGetEventProperties.Checked || rbGetServiceCapabilities.Checked;
 		}
 
@@ -226,6 +225,7 @@ namespace TestTool.GUI.Controls.Device
 			this.rbGetEventProperties.TabStop = true;
 			this.rbGetEventProperties.Text = "GetEventProperties";
 			this.rbGetEventProperties.UseVisualStyleBackColor = true;
+			this.rbGetEventProperties.CheckedChanged += new System.EventHandler(this.MiscRadioButtons_CheckedChanged);
 			// 
 			// rbGetServiceCapabilities
 			// 

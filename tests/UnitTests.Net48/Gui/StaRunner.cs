@@ -8,7 +8,8 @@ namespace UnitTests.Net48.Gui
 {
     /// <summary>
     /// Runs test bodies on one STA thread, as WinForms controls need, and pumps its messages while
-    /// waiting. One thread for all: mono's WinForms posts async continuations to the first UI thread.
+    /// waiting. One thread for all, and the first to make a control: mono's WinForms posts every async
+    /// continuation to the thread that made the first control, so every test that makes one runs here.
     /// </summary>
     internal static class StaRunner
     {
@@ -18,6 +19,7 @@ namespace UnitTests.Net48.Gui
         {
             var thread = new Thread(() =>
             {
+                new Control().Dispose();
                 foreach (var body in _bodies.GetConsumingEnumerable())
                     body();
             }) { IsBackground = true, Name = "GUI tests" };

@@ -167,12 +167,12 @@ namespace TestTool.GUI.ExternalFacade
       // directory has been created.
       ValidateParameters(testSuiteParameters);
       UpdateDeviceContext(testSuiteParameters);
-      runProc(_controller, testSuiteParameters);
 
       // The task completes only through CompleteTestRunning. SetResult throws if the suite reports
       // completion twice.
       var tsc = new TaskCompletionSource<RunTestCasesResult>();
       _controller.TestSuiteCompleted += (bool normally) => CompleteTestRunning(normally, testSuiteParameters, tsc);
+      runProc(_controller, testSuiteParameters);
       return tsc.Task;
     }
 

@@ -6,7 +6,7 @@ using TestTool.Tests.Definitions;
 namespace TestTool.GUI.ExternalFacade
 {
     /// <summary>
-    /// A test selection file: one test a line, as CATEGORY:ID.
+    /// A test selection file: the tests to run, each as CATEGORY:ID.
     /// </summary>
     public class SerializableTestSubjects
     {

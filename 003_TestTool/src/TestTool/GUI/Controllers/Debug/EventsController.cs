@@ -116,17 +116,16 @@ namespace TestTool.GUI.Controllers.Debug
         public async Task Subscribe()
         {
             var eventsAddress = _view.EventsAddress;
-            var request = new CreatePullPointSubscriptionRequest();
-            var response = await Send(() =>
+            _subscription = await Send(() =>
             {
-                request.Filter = CreateFilter();
-                return Use(new EventPortTypeClient(_binding, new EndpointAddress(eventsAddress)), client => client.CreatePullPointSubscription(request));
+                var request = new CreatePullPointSubscriptionRequest { Filter = CreateFilter() };
+                var response = Use(new EventPortTypeClient(_binding, new EndpointAddress(eventsAddress)), client => client.CreatePullPointSubscription(request));
+                return new EndpointAddress(response.SubscriptionReference.Address.Value);
             });
 
-            if (response == null)
+            if (_subscription == null)
                 return;
 
-            _subscription = new EndpointAddress(response.SubscriptionReference.Address.Value);
             _view.UpdateSubscribeState(true);
             _pulling = new CancellationTokenSource();
             var subscription = _subscription;

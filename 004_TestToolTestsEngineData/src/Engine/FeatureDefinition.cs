@@ -2,6 +2,8 @@ using System;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Text;
+using TestTool.HttpTransport;
+using TestTool.HttpTransport.Interfaces;
 using TestTool.Proxies.Onvif;
 using TestTool.Tests.Definitions;
 using TestTool.Tests.Engine.Data;
@@ -9,8 +11,8 @@ using TestTool.Tests.Engine.Data;
 namespace TestTool.Tests.Engine
 {
     /// <summary>
-    /// Defines the device's features: in Define mode it asks the device service which services the
-    /// device has and what the device is.
+    /// Defines the device's features: in Define mode it asks the device service, with the run's
+    /// credentials, which services the device has and what the device is.
     /// </summary>
     internal static class FeatureDefinition
     {
@@ -23,9 +25,10 @@ namespace TestTool.Tests.Engine
             ChannelFactory<Device> factory = null;
             try
             {
+                var credentials = new CredentialsController { Username = parameters.UserName, Password = parameters.Password, Security = parameters.Security };
                 var binding = new CustomBinding(
-                    new TextMessageEncodingBindingElement(MessageVersion.Soap12WSAddressing10, Encoding.UTF8),
-                    new HttpTransportBindingElement());
+                    new TextMessageEncodingBindingElement(MessageVersion.Soap12, Encoding.UTF8),
+                    new HttpClientTransportBindingElement(new IChannelController[] { credentials }));
                 if (parameters.MessageTimeout > 0)
                     binding.SendTimeout = TimeSpan.FromMilliseconds(parameters.MessageTimeout);
                 factory = new ChannelFactory<Device>(binding, new EndpointAddress(parameters.Address));

@@ -18,13 +18,18 @@ namespace TestTool.Tests.Engine
     /// </summary>
     public class TestDispatcher
     {
-        public const string TestCasesAssemblyFileName = "TestTool.Tests.TestCases.dll";
+        private const string TestCasesAssemblyFileName = "TestTool.Tests.TestCases.dll";
 
         private readonly object _currentTestLock = new object();
         private BaseTest _currentTest;
         private volatile bool _stopRequested;
 
         public List<TestInfo> TestInfos { get; private set; } = new List<TestInfo>();
+
+        /// <summary>
+        /// The assembly the tests were loaded from; null before LoadTests.
+        /// </summary>
+        public Assembly TestCasesAssembly { get; private set; }
 
         /// <summary>
         /// Raised first in every run, with the tests it will execute.
@@ -56,6 +61,7 @@ namespace TestTool.Tests.Engine
         /// </summary>
         public void LoadTests(Assembly assembly)
         {
+            TestCasesAssembly = assembly;
             TestInfos = assembly.GetTypes()
                 .Where(t => t.IsDefined(typeof(TestClassAttribute), false) && !t.IsAbstract && typeof(BaseTest).IsAssignableFrom(t))
                 .SelectMany(t => t.GetMethods(BindingFlags.Public | BindingFlags.Instance))

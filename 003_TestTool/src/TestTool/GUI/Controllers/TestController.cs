@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using TestTool.GUI.SilentProcessing;
 using TestTool.Tests.Definitions.Data;
@@ -41,18 +40,12 @@ namespace TestTool.GUI.Controllers
         }
 
         /// <summary>
-        /// The settings types of the tests: the types of the test-case assembly marked with a Guid,
-        /// which keys their objects in the run's advanced parameters.
+        /// The settings types of the tests: the types of the loaded test-case assembly marked with a
+        /// Guid, which keys their objects in the run's advanced parameters.
         /// </summary>
         public IEnumerable<Type> AdvancedSettingsTypes
         {
-            get
-            {
-                var folder = Path.GetDirectoryName(typeof(TestDispatcher).Assembly.Location);
-                return Assembly.LoadFrom(Path.Combine(folder, TestDispatcher.TestCasesAssemblyFileName))
-                    .GetTypes()
-                    .Where(t => t.IsDefined(typeof(GuidAttribute), false));
-            }
+            get { return _dispatcher.TestCasesAssembly.GetTypes().Where(t => t.IsDefined(typeof(GuidAttribute), false)); }
         }
 
         /// <summary>

@@ -1,10 +1,5 @@
 // Stand-in for a networked camera's SOAP 1.2 web services (no device can be had here).
-// It listens on 127.0.0.1 and serves one address per service (/onvif/<name>), lists them through the
-// device service's GetServices, checks WS-Security UsernameTokens (digest or plain text) against
-// the accounts of a user credentials file, answers HTTP 401 to a request that the access policy
-// file reserves for a higher level than the caller's, and the env:Receiver/ter:ActionNotSupported
-// SOAP fault to an allowed request that it does not implement (with the further subcode
-// ter:ServiceNotSupported where it has no code for the whole service). Services other than the device
+// The README's stand-ins section says what it serves and answers; services other than the device
 // service are added with AddService.
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace TestTool.Proxies.Onvif1 {
-    using TestTool.Proxies.Onvif;
-    
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class MediaClient : System.ServiceModel.ClientBase<Media>, Media {

@@ -186,13 +186,14 @@ internal sealed class ExternalScript
     {
         var commandAndArguments = SplitArguments(_command.Path);
         var fileName = NormalizeFilePath(commandAndArguments.First());
-        // The remaining pieces are rejoined with single spaces.
+        // The remaining pieces are rejoined with single spaces, quoting any that contain a space.
         var argumentLine = commandAndArguments.Count() > 1
-            ? string.Join(" ", commandAndArguments.Skip(1).ToArray())
+            ? string.Join(" ", commandAndArguments.Skip(1).Select(a => a.Contains(' ') ? "\"" + a + "\"" : a).ToArray())
             : string.Empty;
 
         var process = new Process
         {
+            EnableRaisingEvents = true,
             StartInfo =
             {
                 WindowStyle = ProcessWindowStyle.Hidden,

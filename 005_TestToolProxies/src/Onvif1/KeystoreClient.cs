@@ -347,10 +347,10 @@ namespace TestTool.Proxies.Onvif1 {
             inValue.KeyID = KeyID;
             inValue.Alias = Alias;
             if ((notValidBefore.Ticks != 0)) {
-                inValue.notValidBefore = notValidBefore.ToString();
+                inValue.notValidBefore = System.Xml.XmlConvert.ToString(notValidBefore, System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
             }
             if ((notValidAfter.Ticks != 0)) {
-                inValue.notValidAfter = notValidAfter.ToString();
+                inValue.notValidAfter = System.Xml.XmlConvert.ToString(notValidAfter, System.Xml.XmlDateTimeSerializationMode.RoundtripKind);
             }
             inValue.SignatureAlgorithm = SignatureAlgorithm;
             inValue.Extension = Extension;

@@ -245,32 +245,31 @@ internal sealed class ExternalScript
     /// </summary>
     private static string[] SplitArguments(string commandLine)
     {
-        var charr = commandLine.ToCharArray();
-        var ctype = false;
-        var stype = false;
+        var chars = commandLine.ToCharArray();
+        var inSingleQuote = false;
+        var inDoubleQuote = false;
 
-        var len = charr.Length;
-        for (var i = 0; i < len; i++)
+        for (var i = 0; i < chars.Length; i++)
         {
-            if (charr[i] == '"' && !ctype)
+            if (chars[i] == '"' && !inSingleQuote)
             {
-                stype = !stype;
-                charr[i] = '\n';
+                inDoubleQuote = !inDoubleQuote;
+                chars[i] = '\n';
             }
 
-            if (charr[i] == '\'' && !stype)
+            if (chars[i] == '\'' && !inDoubleQuote)
             {
-                ctype = !ctype;
-                charr[i] = '\n';
+                inSingleQuote = !inSingleQuote;
+                chars[i] = '\n';
             }
 
-            if (!ctype && !stype && charr[i] == ' ')
+            if (!inSingleQuote && !inDoubleQuote && chars[i] == ' ')
             {
-                charr[i] = '\n';
+                chars[i] = '\n';
             }
         }
 
-        return new string(charr).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+        return new string(chars).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
     }
 
     /// <summary>

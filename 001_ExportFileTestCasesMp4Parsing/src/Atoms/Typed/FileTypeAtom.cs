@@ -7,7 +7,7 @@ namespace ExportFile.TestCases.Mp4Parsing.Atoms.Typed;
 /// </summary>
 internal sealed class FileTypeAtom : Atom
 {
-    private List<AtomType> _table = new();
+    private List<AtomType> _compatibleBrands = new();
 
     public AtomType MajorBrand { get; set; }
 
@@ -25,7 +25,7 @@ internal sealed class FileTypeAtom : Atom
         var brandCount = (int)((Size - (reader.Offset - Offset)) / 4);
         for (var i = 0; i < brandCount; i++)
         {
-            _table.Add(reader.ReadAtomType());
+            _compatibleBrands.Add(reader.ReadAtomType());
         }
     }
 }

@@ -4,7 +4,7 @@ namespace ExportFile.TestCases.Mp4Parsing.Atoms.Typed
 {
     sealed class SampleDescriptionAtom : ParentFullBoxAtom
     {
-        public int SampleSize { get; set; }
+        public int EntryCount { get; set; }
 
         /// <summary>
         /// The entry count is read after the base content, so children start only once these four
@@ -13,7 +13,7 @@ namespace ExportFile.TestCases.Mp4Parsing.Atoms.Typed
         protected override void ReadContentBeforeChildren(SequenceReader reader)
         {
             base.ReadContentBeforeChildren(reader);
-            SampleSize = reader.ReadInt32();
+            EntryCount = reader.ReadInt32();
         }
     }
 }

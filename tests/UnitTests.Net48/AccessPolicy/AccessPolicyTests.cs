@@ -133,7 +133,7 @@ namespace UnitTests.Net48.AccessPolicy
         [InlineData(false, true, false, TestStatus.Failed)]
         public void ActionNotSupportedAnswers_PassOnlyWithTheirFlag(bool plainFault, bool actionNotSupportedPassed, bool subcodePassed, TestStatus verdict)
         {
-            StartDevice(null, WriteFile(Users), plainFault ? request => null : (Func<SoapRequest, System.Xml.Linq.XElement>)null);
+            StartDevice(null, WriteFile(Users), plainFault ? request => null : null);
             var policy = WritePolicy(("Operator", "Media.CreateProfile"));
 
             var log = Run(p =>

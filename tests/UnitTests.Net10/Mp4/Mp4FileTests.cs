@@ -129,6 +129,16 @@ public class Mp4FileTests
     }
 
     [Fact]
+    public void ReadsDecodeTimeVersion0And1()
+    {
+        static long Tfdt(params byte[][] body) => ((TrackFragmentDecodeTimeAtom)Parse(Box("moof", Box("traf", Box("tfdt", body))))
+            .Browser["moof"]["traf"]["tfdt"].Single()).OffsetStartTime;
+
+        Assert.Equal(0xFFFFFFF0L, Tfdt(Full(0, 0), U32(0xFFFFFFF0)));
+        Assert.Equal(1L << 33, Tfdt(Full(1, 0), U64(1L << 33)));
+    }
+
+    [Fact]
     public void ReadsExportBoxVersion0And1()
     {
         byte[] Head(int version) => Join(Full(version, 0), S("unit"), S("url"), S("mac"), U64(0), S("operator"));

@@ -9,8 +9,8 @@ namespace ExportFile.TestCases.Mp4Parsing.Atoms.Typed
         public override void Initialize(SequenceReader reader, AtomFactory factory)
         {
             base.Initialize(reader, factory);
-            // The start time is always read as 64 bits here, whatever the version field says.
-            OffsetStartTime = reader.ReadInt64();
+            // Version 1 stores the start time in 64 bits; any other version uses 32 bits.
+            OffsetStartTime = Version == 1 ? reader.ReadInt64() : (uint)reader.ReadInt32();
         }
     }
 }

@@ -108,8 +108,7 @@ namespace TestTool.Tests.Engine
             var normally = false;
             try
             {
-                if (mode != RunMode.All)
-                    FeatureDefinitionCompleted?.Invoke(FeatureDefinition.Define(parameters));
+                FeatureDefinitionCompleted?.Invoke(FeatureDefinition.Define(parameters));
                 ConformanceInitializationCompleted?.Invoke(new ConformanceInitializationData { TestsSelected = tests.Tests.ToList() });
 
                 for (var node = tests.GetNextNode(); node != null && !_stopRequested; node = tests.GetNextNode())

@@ -134,6 +134,11 @@ namespace UnitTests.Net48.Gui
                 Assert.StartsWith("Feature definition: Define", asSet);
                 Assert.Contains($"Service: http://www.onvif.org/ver10/events/wsdl at {_device.ServiceAddress("Events")}", asSet);
                 Assert.Contains("Verdict: Passed", asSet);
+
+                var all = Suite("127.0.0.1");
+                all.OutputDirectiryPostfix = "RunAll";
+                var allResult = all.RunAllTestCases(FeaturePolicyEnum.AllNotSupported);
+                Assert.StartsWith("Feature definition: None", File.ReadAllText(Path.Combine(allResult.OutputDirectory, "FeatureDefinition.log")));
             });
         }
     }

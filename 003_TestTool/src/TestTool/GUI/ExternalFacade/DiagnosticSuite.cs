@@ -101,7 +101,11 @@ namespace TestTool.GUI.ExternalFacade
     public RunTestCasesResult RunAllTestCases(FeaturePolicyEnum featureSupport)
     {
       var task = RunPreparedMethod(
-          (controller, parameters) => controller.RunAll(parameters));
+          (controller, parameters) =>
+          {
+            parameters.FeatureDefinition = ConvertFeaturePolicy(featureSupport, parameters.FeatureDefinition);
+            controller.RunAll(parameters);
+          });
 
       return task.Result;
     }

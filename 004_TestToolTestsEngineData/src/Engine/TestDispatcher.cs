@@ -90,7 +90,7 @@ namespace TestTool.Tests.Engine
                 ? parameters.TestCases
                 : new ExecutableTestList(mode == RunMode.FeatureDefinition ? Enumerable.Empty<TestInfo>() : TestInfos);
 
-            new Thread(() => RunTests(parameters, mode, tests)) { IsBackground = true, Name = "Test dispatcher" }.Start();
+            new Thread(() => RunTests(parameters, tests)) { IsBackground = true, Name = "Test dispatcher" }.Start();
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace TestTool.Tests.Engine
                 _currentTest?.RequestHalt();
         }
 
-        private void RunTests(TestSuiteParameters parameters, RunMode mode, ExecutableTestList tests)
+        private void RunTests(TestSuiteParameters parameters, ExecutableTestList tests)
         {
             var normally = false;
             try
